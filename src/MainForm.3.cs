@@ -627,6 +627,7 @@ namespace tortera.Tools.Quotator
                 {
                 quotesListBox.Items.Add(s);
                 }
+            quotesLoaded = true;
             // files
             foreach (String f in Context.Current.files)
                 {
