@@ -672,7 +672,7 @@ namespace tortera.Tools.Quotator
                 }
             // import ui adjust and stuff
             if (RegistryUtil.GetInt32(Context.RegKey, "exportindex", 11) == 10)
-                importItem_Click(null, EventArgs.Empty);
+                exportItem_Click(null, EventArgs.Empty);
             try
                 {
                 importFileDialog.FileName = RegistryUtil.GetString(Context.RegKey, "importFileDialog.FileName", Path.Combine(Application.StartupPath, "*.xml"));
