@@ -134,6 +134,8 @@ namespace tortera.Tools.Quotator.Tests {
 				MainForm form = context.form;
 				HelpProvider help = Ui.Get<HelpProvider>(form, "helpProvider");
 				Assert.Equal(Context.HelpPath, help.HelpNamespace);
+				// Under the test host Application.StartupPath is the host's folder: look beside Quotator.exe.
+				Assert.True(File.Exists(Path.Combine(Path.GetDirectoryName(typeof(Context).Assembly.Location), Path.GetFileName(Context.HelpPath))));
 				bool asked = false;
 				form.HelpRequested += delegate { asked = true; };
 				Ui.Click(form, "toolHelpButton");
