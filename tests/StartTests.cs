@@ -13,7 +13,6 @@ namespace tortera.Tools.Quotator.Tests {
 	/// Job 1, the start; job 12, settings; job 13, errors.
 	/// </summary>
 	public class StartTests {
-		const string RunKey = @"Software\Microsoft\Windows\CurrentVersion\Run";
 
 		[Fact]
 		public void FirstStartRecordsTheTrialLoadsTheDefaultsAndOpensTheWindow() {
@@ -23,7 +22,7 @@ namespace tortera.Tools.Quotator.Tests {
 				Assert.Equal(new object[] { SharedUtil.GetString("Quote1"), SharedUtil.GetString("Quote2") }, context.quotes.ToArray());
 				Assert.Equal(new object[] { context.DefaultPath, context.OfficePath }, context.files.ToArray());
 				Assert.Contains(context.CurrentQuote, Ui.ReadSignature(context.DefaultPath));
-				using (RegistryKey run = Registry.CurrentUser.OpenSubKey(RunKey))
+				using (RegistryKey run = Registry.CurrentUser.OpenSubKey(Ui.RunKey))
 					Assert.Equal(Application.ExecutablePath, run.GetValue(Path.GetFileNameWithoutExtension(Application.ExecutablePath)));
 				Assert.True(context.form.Visible);
 			});

@@ -104,7 +104,7 @@ namespace tortera.Tools.Quotator.Tests {
 				context.notifyExitItem.PerformClick();
 				Assert.Equal("-- \r\n" + SharedUtil.GetString("NoQuotator") + Quotad, Ui.ReadSignature(file));
 				Assert.Contains("Added before exit", (string[])Context.RegKey.GetValue("quotes"));
-				using (RegistryKey run = Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run"))
+				using (RegistryKey run = Registry.CurrentUser.OpenSubKey(Ui.RunKey))
 					Assert.Null(run.GetValue(Path.GetFileNameWithoutExtension(Application.ExecutablePath)));
 				Assert.False(context.notifyIcon.Visible);
 			}, "files", new string[] { file });

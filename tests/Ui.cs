@@ -19,6 +19,7 @@ namespace tortera.Tools.Quotator.Tests {
 	/// answers the dialogs it opens.
 	/// </summary>
 	static class Ui {
+		public const string RunKey = @"Software\Microsoft\Windows\CurrentVersion\Run";
 		const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
 		/// <summary>
@@ -59,7 +60,7 @@ namespace tortera.Tools.Quotator.Tests {
 
 		public static void Reset() {
 			Registry.CurrentUser.DeleteSubKeyTree(@"Software\tortera systems\Quotator", false);
-			Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run").Close();
+			Registry.CurrentUser.CreateSubKey(RunKey).Close();
 			Context.regKey = null;
 			Context.firstStart = false;
 			Context.firstRun = DateTime.Today;
