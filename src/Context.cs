@@ -384,11 +384,15 @@ namespace tortera.Tools.Quotator {
 			if (quotes.Count == 0) {
 				quote = SharedUtil.GetString("NoQuotes");
 			} else {
-				// Draws again while the pick equals the current quote, so a rotation always
-				// changes the quote. With one quote the loop stops after one draw and the same
-				// quote is kept.
+				// Draws again while the pick equals the current quote and another quote is there,
+				// so a rotation changes the quote whenever it can. When every quote equals the
+				// current one (one quote, or copies of it) the loop stops after one draw and the
+				// same quote is kept.
+				bool other = false;
+				foreach (string text in quotes)
+					other |= text != CurrentQuote;
 				do		quote = quotes[rnd.Next(0, quotes.Count)] as string;
-				while (quote == CurrentQuote && quotes.Count > 1);
+				while (quote == CurrentQuote && other);
 			}
 			Rotate(quote);
 		}

@@ -83,6 +83,17 @@ namespace tortera.Tools.Quotator.Tests {
 		}
 
 		[Fact]
+		public void PastingTheOnlyQuoteAgainStillRotates() {
+			Ui.WithProgram(context => {
+				Clipboard.SetDataObject("One", true);
+				Ui.Raise(context.notifyMenu, "OnPopup", EventArgs.Empty);
+				context.notifyPasteItem.PerformClick();
+				context.notifyRotateItem.PerformClick();
+				Assert.Equal("One", context.CurrentQuote);
+			}, "quotes", new string[] { "One" });
+		}
+
+		[Fact]
 		public void PasteCaptionIsCutAndABlankClipboardLeavesPasteOff() {
 			Ui.WithProgram(context => {
 				Clipboard.SetDataObject(new string('a', 80) + "bcd", true);
