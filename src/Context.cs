@@ -355,9 +355,7 @@ namespace tortera.Tools.Quotator {
 		#region <Methods >
 
         internal void OnLoad() {
-            string quote, guid;
-            Guid newGuid = Guid.NewGuid();
-            guid = newGuid.ToString("N");
+            string quote, guid = Guid.NewGuid().ToString("N");
 
             foreach (string text in RegistryUtil.GetStrings(RegKey, "quotes", SharedUtil.GetString("Quote1"), SharedUtil.GetString("Quote2")))
                 if (!quotes.Contains(quote = text.Replace("\r\n", guid).Replace("\r", guid).Replace("\n", guid).Replace(guid, "\r\n").Trim()))

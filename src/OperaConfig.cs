@@ -34,10 +34,8 @@ namespace tortera.Tools.Quotator
 				{
 					// The index is zero-based while entries are named from one, so index 0 reads
 					// "Account1".
-					var key = this["Accounts", ("Account" + (index + 1)).ToString()];
-
 					//for some reason, this wants an "Account" prefix before a lookup...
-					return "Account" + key;
+					return "Account" + this["Accounts", "Account" + (index + 1)];
 				}
 				catch
 				{

@@ -457,14 +457,9 @@ namespace tortera.Tools.Quotator
 				{
 					// The brush rectangle starts at the origin, not at the item bounds, so the
 					// fade follows row-height steps from the top of the list.
-					System.Drawing.Brush brush = new LinearGradientBrush(new System.Drawing.Rectangle(0, 0, e.Bounds.Width, e.Bounds.Height), e.ForeColor, System.Drawing.SystemColors.GrayText, LinearGradientMode.Vertical);
-					try
+					using (System.Drawing.Brush brush = new LinearGradientBrush(new System.Drawing.Rectangle(0, 0, e.Bounds.Width, e.Bounds.Height), e.ForeColor, System.Drawing.SystemColors.GrayText, LinearGradientMode.Vertical))
 					{
 						e.Graphics.DrawString(((ListBox)sender).Items[e.Index] as string, ((ListBox)sender).Font, brush, new System.Drawing.RectangleF(e.Bounds.X, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height), format);
-					}
-					finally
-					{
-						if (brush != null) (brush as System.IDisposable).Dispose();
 					}
 				}
 				// Draws a separator above every item except the first.
