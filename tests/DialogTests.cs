@@ -11,7 +11,7 @@ using Xunit;
 namespace tortera.Tools.Quotator.Tests {
 
 	/// <summary>
-	/// Job 8, Opera accounts; job 9, the package menu; job 10, the buy dialog; job 11, help.
+	/// Opera accounts, the package menu, the buy dialog and help.
 	/// </summary>
 	public class DialogTests {
 		const string Accounts = "Opera Preferences version 2.0\r\n\r\n[Accounts]\r\nCount=2\r\nAccount1=1\r\nAccount2=3\r\n\r\n"

@@ -10,7 +10,7 @@ using Xunit;
 namespace tortera.Tools.Quotator.Tests {
 
 	/// <summary>
-	/// Job 1, the start; job 12, settings; job 13, errors.
+	/// The start, the settings and the error messages.
 	/// </summary>
 	public class StartTests {
 

@@ -8,7 +8,7 @@ using Xunit;
 namespace tortera.Tools.Quotator.Tests {
 
 	/// <summary>
-	/// Job 2, rotation; job 3, the tray menu.
+	/// Rotation and the tray menu.
 	/// </summary>
 	public class TrayTests {
 		static readonly string Quotad = SharedUtil.GetString("Quotad");

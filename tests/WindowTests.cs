@@ -9,7 +9,7 @@ using Xunit;
 namespace tortera.Tools.Quotator.Tests {
 
 	/// <summary>
-	/// Job 4, the quotes tab; job 5, the rotation tab; job 6, preview; job 7, export and import.
+	/// The quotes tab, the rotation tab, the preview, export and import.
 	/// </summary>
 	public class WindowTests {
 
