@@ -23,7 +23,7 @@ namespace tortera.Tools.Quotator
 			this.linkLabel3 = new System.Windows.Forms.LinkLabel();
 			this.linkLabel2 = new System.Windows.Forms.LinkLabel();
 			this.label2 = new System.Windows.Forms.Label();
-			this.linkLabel1 = new System.Windows.Forms.Label();
+			this.helpTextLabel = new System.Windows.Forms.Label();
 			this.label1 = new System.Windows.Forms.Label();
 			this.mainSplitter = new System.Windows.Forms.Splitter();
 			this.aboutPanel = new System.Windows.Forms.Panel();
@@ -202,7 +202,7 @@ namespace tortera.Tools.Quotator
 			this.helpPanel.Controls.Add(this.linkLabel3);
 			this.helpPanel.Controls.Add(this.linkLabel2);
 			this.helpPanel.Controls.Add(this.label2);
-			this.helpPanel.Controls.Add(this.linkLabel1);
+			this.helpPanel.Controls.Add(this.helpTextLabel);
 			this.helpPanel.Controls.Add(this.label1);
 			this.helpPanel.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("helpPanel.Dock")));
 			this.helpPanel.DockPadding.All = 4;
@@ -343,31 +343,31 @@ namespace tortera.Tools.Quotator
 			this.label2.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label2.TextAlign")));
 			this.label2.Visible = ((bool)(resources.GetObject("label2.Visible")));
 			// 
-			// linkLabel1
+			// helpTextLabel
 			// 
-			this.linkLabel1.AccessibleDescription = resources.GetString("linkLabel1.AccessibleDescription");
-			this.linkLabel1.AccessibleName = resources.GetString("linkLabel1.AccessibleName");
-			this.linkLabel1.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("linkLabel1.Anchor")));
-			this.linkLabel1.AutoSize = ((bool)(resources.GetObject("linkLabel1.AutoSize")));
-			this.linkLabel1.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("linkLabel1.Dock")));
-			this.linkLabel1.Enabled = ((bool)(resources.GetObject("linkLabel1.Enabled")));
-			this.linkLabel1.Font = ((System.Drawing.Font)(resources.GetObject("linkLabel1.Font")));
-			this.helpProvider.SetHelpKeyword(this.linkLabel1, resources.GetString("linkLabel1.HelpKeyword"));
-			this.helpProvider.SetHelpNavigator(this.linkLabel1, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("linkLabel1.HelpNavigator"))));
-			this.helpProvider.SetHelpString(this.linkLabel1, resources.GetString("linkLabel1.HelpString"));
-			this.linkLabel1.Image = ((System.Drawing.Image)(resources.GetObject("linkLabel1.Image")));
-			this.linkLabel1.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("linkLabel1.ImageAlign")));
-			this.linkLabel1.ImageIndex = ((int)(resources.GetObject("linkLabel1.ImageIndex")));
-			this.linkLabel1.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("linkLabel1.ImeMode")));
-			this.linkLabel1.Location = ((System.Drawing.Point)(resources.GetObject("linkLabel1.Location")));
-			this.linkLabel1.Name = "linkLabel1";
-			this.linkLabel1.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("linkLabel1.RightToLeft")));
-			this.helpProvider.SetShowHelp(this.linkLabel1, ((bool)(resources.GetObject("linkLabel1.ShowHelp"))));
-			this.linkLabel1.Size = ((System.Drawing.Size)(resources.GetObject("linkLabel1.Size")));
-			this.linkLabel1.TabIndex = ((int)(resources.GetObject("linkLabel1.TabIndex")));
-			this.linkLabel1.Text = resources.GetString("linkLabel1.Text");
-			this.linkLabel1.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("linkLabel1.TextAlign")));
-			this.linkLabel1.Visible = ((bool)(resources.GetObject("linkLabel1.Visible")));
+			this.helpTextLabel.AccessibleDescription = resources.GetString("helpTextLabel.AccessibleDescription");
+			this.helpTextLabel.AccessibleName = resources.GetString("helpTextLabel.AccessibleName");
+			this.helpTextLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("helpTextLabel.Anchor")));
+			this.helpTextLabel.AutoSize = ((bool)(resources.GetObject("helpTextLabel.AutoSize")));
+			this.helpTextLabel.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("helpTextLabel.Dock")));
+			this.helpTextLabel.Enabled = ((bool)(resources.GetObject("helpTextLabel.Enabled")));
+			this.helpTextLabel.Font = ((System.Drawing.Font)(resources.GetObject("helpTextLabel.Font")));
+			this.helpProvider.SetHelpKeyword(this.helpTextLabel, resources.GetString("helpTextLabel.HelpKeyword"));
+			this.helpProvider.SetHelpNavigator(this.helpTextLabel, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("helpTextLabel.HelpNavigator"))));
+			this.helpProvider.SetHelpString(this.helpTextLabel, resources.GetString("helpTextLabel.HelpString"));
+			this.helpTextLabel.Image = ((System.Drawing.Image)(resources.GetObject("helpTextLabel.Image")));
+			this.helpTextLabel.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("helpTextLabel.ImageAlign")));
+			this.helpTextLabel.ImageIndex = ((int)(resources.GetObject("helpTextLabel.ImageIndex")));
+			this.helpTextLabel.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("helpTextLabel.ImeMode")));
+			this.helpTextLabel.Location = ((System.Drawing.Point)(resources.GetObject("helpTextLabel.Location")));
+			this.helpTextLabel.Name = "helpTextLabel";
+			this.helpTextLabel.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("helpTextLabel.RightToLeft")));
+			this.helpProvider.SetShowHelp(this.helpTextLabel, ((bool)(resources.GetObject("helpTextLabel.ShowHelp"))));
+			this.helpTextLabel.Size = ((System.Drawing.Size)(resources.GetObject("helpTextLabel.Size")));
+			this.helpTextLabel.TabIndex = ((int)(resources.GetObject("helpTextLabel.TabIndex")));
+			this.helpTextLabel.Text = resources.GetString("helpTextLabel.Text");
+			this.helpTextLabel.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("helpTextLabel.TextAlign")));
+			this.helpTextLabel.Visible = ((bool)(resources.GetObject("helpTextLabel.Visible")));
 			// 
 			// label1
 			// 

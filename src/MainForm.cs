@@ -40,7 +40,7 @@ namespace tortera.Tools.Quotator {
 		private System.Windows.Forms.MenuItem fileDefaultItem;
 		private System.Windows.Forms.ContextMenu fileMenu;
 		private System.Windows.Forms.MenuItem fileOutlookItem;
-		private System.Windows.Forms.Label linkLabel1;
+		private System.Windows.Forms.Label helpTextLabel;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.LinkLabel linkLabel2;
